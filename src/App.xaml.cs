@@ -7,6 +7,7 @@ public partial class App : Application
 {
     public App()
     {
+        Uno.UI.DataBinding.BindableMetadata.Provider = new BindableMetadataProvider();
         this.InitializeComponent();
     }
 

@@ -1,0 +1,3 @@
+namespace Zitate;
+
+public sealed record Quote(string Text, string Author);
