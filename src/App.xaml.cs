@@ -13,24 +13,25 @@ public partial class App : Application
 
     protected override void OnLaunched(LaunchActivatedEventArgs args)
     {
-        // A window must exist before Current can be given content.
-        if (Microsoft.UI.Xaml.Window.Current is null)
+        // A window must exist before it can be given content.
+        var window = Microsoft.UI.Xaml.Window.Current;
+        if (window is null)
         {
-            new Microsoft.UI.Xaml.Window();
+            window = new Microsoft.UI.Xaml.Window();
         }
 
         // Builds and navigates the frame only on first launch; later launches reuse the existing
         // frame.
-        if (Microsoft.UI.Xaml.Window.Current?.Content is not Frame rootFrame)
+        if (window.Content is not Frame rootFrame)
         {
             // Create a Frame to act as the navigation context and navigate to the first page
             rootFrame = new Frame();
-            Microsoft.UI.Xaml.Window.Current!.Content = rootFrame;
+            window.Content = rootFrame;
 
             _ = rootFrame.Navigate(typeof(MainPage), args.Arguments);
         }
 
         // Ensure the current window is active
-        Microsoft.UI.Xaml.Window.Current?.Activate();
+        window.Activate();
     }
 }
