@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using Microsoft.UI.Xaml;
-using Windows.UI;
-using Colors = System.Drawing.Color;
 
 namespace Zitate
 {
